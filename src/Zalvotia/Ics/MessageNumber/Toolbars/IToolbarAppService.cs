@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Zalvotia.Ics.MessageNumber.Toolbars.Dtos;
 
 namespace Zalvotia.Ics.MessageNumber.Toolbars;
 
@@ -9,5 +10,5 @@ public interface IToolbarAppService
     /// <summary>
     /// This returns the message-number entries the toolbar shows.
     /// </summary>
-    Task<List<MessageNumberInfo>> GetListAsync();
+    Task<List<MessageNumberDto>> GetListAsync();
 }

@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.MessageNumber.Localization;
+
+public class MessageNumberResource
+{
+}
