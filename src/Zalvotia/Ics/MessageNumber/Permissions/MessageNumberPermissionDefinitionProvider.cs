@@ -10,7 +10,7 @@ public class MessageNumberPermissionDefinitionProvider : PermissionDefinitionPro
     {
         // The group's display text is looked up under the key "Permission:MessageNumber" in
         // MessageNumberResource, so that key needs a localized entry.
-        var myGroup = context.AddGroup(MessageNumberPermissions.GroupName, L("Permission:MessageNumber"));
+        context.AddGroup(MessageNumberPermissions.GroupName, L("Permission:MessageNumber"));
     }
 
     private static LocalizableString L(string name)
